@@ -14,6 +14,10 @@ namespace RalviFen
             // Visual styles must be enabled before any form is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (!MyApplication.CheckMultipleStart())
+            {
+                return;
+            }
             Application.Run(new MainForm());
         }
     }
