@@ -28,10 +28,14 @@ namespace RalviFen
         // アルバム設定ボタン
         private void albumSettingButton_Click(object sender, EventArgs e)
         {
+            // 編集中のレコードを保存
+            SaveEditingRecord();
             AlbumSettingDialog dialog = new AlbumSettingDialog(this.albumData);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 this.albumData = dialog.AlbumData;
+                // The shown record belongs to the old photo list, so nothing is saved into the new one.
+                this.photoIndex = -1;
                 // The list item's text and tag are updated to the dialog's album, so the list
                 // shows the new name.
                 this.listViewItem.Text = this.albumData.AlbumName;

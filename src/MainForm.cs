@@ -101,6 +101,7 @@ namespace RalviFen{
 			// 新しい文字列を設定する
 			this.albumListView.Items[e.Item].Text = newName;
 			((AlbumData)this.albumListView.Items[e.Item].Tag).AlbumName = newName;
+			MyApplication.SlideData.Modified = true;
 		}
 
 		/// <summary>
