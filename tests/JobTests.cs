@@ -347,6 +347,7 @@ public class JobTests : UiTest
         Assert.Equal(new Size(30, 30), Ui.ImageSize(Path.Combine(slides, "A", "thumb", "a.jpg")));
         Assert.Equal(new Size(1024, 652), Ui.ImageSize(Path.Combine(slides, "B", "slide", "wide.jpg")));
         Assert.False(File.Exists(Path.Combine(slides, "B", "slide", "hidden.jpg")));
+        Assert.Single(Application.OpenForms);
     }
 
     [Fact]

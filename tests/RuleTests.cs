@@ -59,7 +59,7 @@ public class RuleTests : UiTest
         Ui.Menu(Form, "newFileMenu").PerformClick();
         string folder = Path.Combine(Dir, "many");
         for (int i = 0; i < 60; i++) Ui.ExifPhoto(folder, i + ".jpg");
-        int progress = -1;
+        ProgressDialog progress = null;
         bool stayedOpen = false;
         new Answers()
             .On<AlbumSettingDialog>(d =>
@@ -74,11 +74,13 @@ public class RuleTests : UiTest
             .On<PhotoFolderSettingDialog>(d => FillFolder(d, folder, "", true))
             .On<ProgressDialog>(p =>
             {
-                progress = p.Value;
+                progress = p;
                 Ui.Click(p, "cancelButton");
-            }, p => p.Value >= 2)
+            })
             .Run(() => Ui.Item(Form, "toolStrip1", "addSlideButton").PerformClick());
-        Assert.InRange(progress, 2, 59);
+        // The scan stopped at the photo where the cancel button was seen.
+        Assert.InRange(progress.Value, 1, 59);
+        Assert.False(progress.Visible);
         Assert.True(stayedOpen);
         Assert.Empty(Albums.Items);
     }
