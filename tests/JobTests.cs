@@ -18,21 +18,12 @@ public class JobTests : UiTest
         return folder;
     }
 
-    void NewSlide() { Ui.Menu(Form, "newFileMenu").PerformClick(); }
-
     AlbumData Album(int index) { return (AlbumData)Albums.Items[index].Tag; }
 
     [Fact]
     public void Start_ReopensTheRememberedSlideFileAndRefusesASecondInstance()
     {
-        string file = Path.Combine(Dir, "remembered.sld");
-        SlideData data = new SlideData();
-        data.AlbumDataList.Add(new AlbumData { AlbumName = "trip" });
-        data.Save(file);
-        MyApplication.InitialSetting.SlideDataFileName = file;
-        MyApplication.InitialSetting.Modified = true;
-        MyApplication.InitialSetting.Save();
-
+        Remember(new AlbumData { AlbumName = "trip" });
         string title = null;
         string album = null;
         MethodInfo main = typeof(MainForm).Assembly.GetType("RalviFen.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
@@ -44,7 +35,7 @@ public class JobTests : UiTest
                 f.Close();
             })
             .Run(() => main.Invoke(null, null));
-        Assert.Equal("WS-SlideEditor remembered.sld", title);
+        Assert.Equal("WS-SlideEditor slide.sld", title);
         Assert.Equal("trip", album);
 
         // The mutex is held by this thread, so a start from another thread is refused.

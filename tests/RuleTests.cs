@@ -12,7 +12,7 @@ public class RuleTests : UiTest
     public void AlbumDialogs_RefuseBadNamesTimeZonesMissingFoldersAndNoPhotos()
     {
         Start();
-        Ui.Menu(Form, "newFileMenu").PerformClick();
+        NewSlide();
         string empty = Directory.CreateDirectory(Path.Combine(Dir, "empty")).FullName;
         bool stayedOpen = true;
         new Answers()
@@ -56,7 +56,7 @@ public class RuleTests : UiTest
     public void AlbumScan_ShowsProgressAndCancelAddsNothing()
     {
         Start();
-        Ui.Menu(Form, "newFileMenu").PerformClick();
+        NewSlide();
         string folder = Path.Combine(Dir, "many");
         for (int i = 0; i < 60; i++) Ui.ExifPhoto(folder, i + ".jpg");
         ProgressDialog progress = null;
@@ -143,7 +143,7 @@ public class RuleTests : UiTest
     public void SlideshowSettings_MissingFolderIsRefused()
     {
         Start();
-        Ui.Menu(Form, "newFileMenu").PerformClick();
+        NewSlide();
         bool stayedOpen = false;
         new Answers()
             .On<SlideshowSettingDialog>(d =>
@@ -164,7 +164,7 @@ public class RuleTests : UiTest
     public void Exit_CancelledSaveDialogKeepsTheWindowOpen()
     {
         Start();
-        Ui.Menu(Form, "newFileMenu").PerformClick();
+        NewSlide();
         MyApplication.SlideData.Modified = true;
         new Answers().Box(DialogResult.Yes, "変更を保存しますか").On<Form>(f => f.DialogResult = DialogResult.Cancel)
             .Run(() => Form.Close());

@@ -248,8 +248,8 @@ public abstract class UiTest : IDisposable
         return album;
     }
 
-    // Saves a slide file and starts the program, which reopens it from the settings.
-    protected string StartWith(params AlbumData[] albums)
+    // Saves a slide file and remembers it in the settings, as the program does when it closes.
+    protected string Remember(params AlbumData[] albums)
     {
         string file = Path.Combine(Dir, "slide.sld");
         SlideData data = new SlideData();
@@ -259,9 +259,18 @@ public abstract class UiTest : IDisposable
         MyApplication.InitialSetting.SlideDataFileName = file;
         MyApplication.InitialSetting.Modified = true;
         MyApplication.InitialSetting.Save();
+        return file;
+    }
+
+    // Starts the program, which reopens the remembered slide file.
+    protected string StartWith(params AlbumData[] albums)
+    {
+        string file = Remember(albums);
         Start();
         return file;
     }
+
+    protected void NewSlide() { Ui.Menu(Form, "newFileMenu").PerformClick(); }
 
     protected void Select(int album)
     {
