@@ -197,7 +197,7 @@ namespace RalviFen{
 		/// WS-SlideShow用のXMLファイル作成
 		/// </summary>
 		void createXmlMenu_Click(object sender, EventArgs e){
-			if(MyApplication.ConfirmExecution("WS-SlideShow用のXMLファイルを作成します。",
+			if(MyApplication.ConfirmExecution("WS-SlideShow用のXMLファイルを作成します。いいですか？",
 				MessageBoxButtons.YesNo
 			) != DialogResult.Yes){
 				return;
@@ -215,7 +215,7 @@ namespace RalviFen{
 			}
 
 			ProgressDialog progressDialog = new ProgressDialog("WS-SlideShow用XMLファイル作成", 0, totalPhotoCount);
-			progressDialog.UpperMessage = "WS-SlideShow用XMLファイルを作成しています。いいですか？";
+			progressDialog.UpperMessage = "WS-SlideShow用XMLファイルを作成しています";
 			progressDialog.Start();
 
 			// slides.xml in the deploy folder is overwritten on every run.
@@ -531,6 +531,7 @@ namespace RalviFen{
 			try{
 				MyApplication.SlideData.Save(this.currentFileName);
 				this.SetTitle();
+				this.saveFileMenu.Enabled = true;
 				MessageBox.Show(this.currentFileName + "に保存しました");
 				MyApplication.InitialSetting.SlideDataFileName = this.currentFileName;
 				MyApplication.InitialSetting.Modified = true;

@@ -74,6 +74,7 @@ public class JobTests : UiTest
         new Answers().File(file).Box(DialogResult.OK, "に保存しました")
             .Run(() => Ui.Menu(Form, "saveAsFileMenu").PerformClick());
         Assert.Equal("WS-SlideEditor saved.sld", Form.Text);
+        Assert.True(Ui.Menu(Form, "saveFileMenu").Enabled);
         Form.Close();
 
         SlideData saved = new SlideData();
