@@ -267,6 +267,9 @@ namespace RalviFen
         // レコード表示領域クリア
         private void ClearShowRecord()
         {
+            // Set while the controls are emptied, so the change handlers do not mark the slide data
+            // modified.
+            this.onSetting = true;
             this.pictureBox.Image = null;
             this.fileNameTextBox.Text = "";
             this.dateTimeTextBox.Text = "";
@@ -278,6 +281,7 @@ namespace RalviFen
             this.rotateRadioButton4.Checked = false;
             this.showCheckBox.Checked = false;
             this.dataPanel.Enabled = false;
+            this.onSetting = false;
         }
 
         // 最初のレコードを表示

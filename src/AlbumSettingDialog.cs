@@ -69,6 +69,7 @@ namespace RalviFen
                 folderListView.Items[folderListView.Items.Count - 1].Selected = true;
                 SetButtonEnabled();
             }
+            dlg.Dispose();
         }
 
         private void modifyButton_Click(object sender, EventArgs e)
@@ -80,6 +81,7 @@ namespace RalviFen
             {
                 SetListViewItem(folderListView.SelectedItems[0], dlg.FolderInfo);
             }
+            dlg.Dispose();
         }
 
         private void removeButton_Click(object sender, EventArgs e)
@@ -287,6 +289,10 @@ namespace RalviFen
             foreach (string subFolder in directories)
             {
                 AddPhotos(photoList, folderIndex, folderInfo, subFolder, progressDialog);
+                if (progressDialog.CancelButtonClicked)
+                {
+                    return;
+                }
             }
         }
 

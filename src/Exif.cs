@@ -29,12 +29,14 @@ namespace RalviFen
             PropertyItem pi = bmp.PropertyItems[index];
 
             // バイト値からASCII文字列に変換・Bitmap破棄
-            string str = Encoding.ASCII.GetString(pi.Value, 0, 19);
+            string str = Encoding.ASCII.GetString(pi.Value, 0, Math.Min(pi.Value.Length, 19));
             bmp.Dispose();
 
             // Colons are replaced only in the date part. For example, "2015:03:07 14:05:09"
-            // becomes "2015/03/07 14:05:09", which DateTime.Parse accepts.
-            DateTime dateTime = DateTime.Parse(str.Substring(0, 10).Replace(':', '/') + str.Substring(10));
+            // becomes "2015/03/07 14:05:09", which DateTime.TryParse accepts. A date that does not
+            // parse, such as the blank one of an unknown date, gives the default DateTime as above.
+            DateTime dateTime;
+            DateTime.TryParse(str.Substring(0, 10).Replace(':', '/') + str.Substring(10), out dateTime);
             return dateTime;
         }
     }

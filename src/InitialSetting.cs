@@ -63,21 +63,31 @@ namespace RalviFen
                 XmlTextReader reader = new XmlTextReader(filename);
                 // No resolver is set, so external entities and DTDs in the file are not fetched.
                 reader.XmlResolver = null;
-                while (reader.Read())
+                try
                 {
-                    // Only the SlideDataFileName element is read; any other element is ignored,
-                    // and if the file is missing the name stays empty.
-                    if (reader.IsStartElement())
+                    while (reader.Read())
                     {
-                        switch (reader.LocalName)
+                        // Only the SlideDataFileName element is read; any other element is ignored,
+                        // and if the file is missing the name stays empty.
+                        if (reader.IsStartElement())
                         {
-                            case "SlideDataFileName":
-                                this.slideDataFileName = reader.ReadString();
-                                break;
+                            switch (reader.LocalName)
+                            {
+                                case "SlideDataFileName":
+                                    this.slideDataFileName = reader.ReadString();
+                                    break;
+                            }
                         }
                     }
                 }
-                reader.Close();
+                catch (XmlException)
+                {
+                    // A malformed or truncated file is read only as far as it goes.
+                }
+                finally
+                {
+                    reader.Close();
+                }
             }
             return true;
         }
@@ -103,15 +113,21 @@ namespace RalviFen
                                             "RalviFen"));
                 // The file is written in Shift_JIS so Japanese path names keep their characters.
                 XmlTextWriter writer = new XmlTextWriter(folderName, Encoding.GetEncoding("Shift_JIS"));
-                writer.Formatting = Formatting.Indented;
-                writer.Indentation = 4;
-                writer.WriteStartDocument(true);
-                writer.WriteStartElement(@"InitialSetting");
-                writer.WriteStartElement(@"Data");
-                writer.WriteElementString(@"SlideDataFileName", this.slideDataFileName);
-                writer.WriteEndElement();  // Data
-                writer.WriteEndElement();  // InitialSetting
-                writer.Close();
+                try
+                {
+                    writer.Formatting = Formatting.Indented;
+                    writer.Indentation = 4;
+                    writer.WriteStartDocument(true);
+                    writer.WriteStartElement(@"InitialSetting");
+                    writer.WriteStartElement(@"Data");
+                    writer.WriteElementString(@"SlideDataFileName", this.slideDataFileName);
+                    writer.WriteEndElement();  // Data
+                    writer.WriteEndElement();  // InitialSetting
+                }
+                finally
+                {
+                    writer.Close();
+                }
             }
             return true;
         }

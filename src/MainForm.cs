@@ -218,7 +218,9 @@ namespace RalviFen{
 			progressDialog.UpperMessage = "WS-SlideShow用XMLファイルを作成しています";
 			progressDialog.Start();
 
-			// slides.xml in the deploy folder is overwritten on every run.
+			// slides.xml in the deploy folder is overwritten on every run. The progress dialog is
+			// disposed, and so closed, even when the writer throws.
+			using(progressDialog)
 			using(StreamWriter sw = new StreamWriter(Path.Combine(MyApplication.SlideData.DeployFolder, "slides.xml"))){
 				// XMLファイルを書き込む
 				sw.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");
@@ -293,8 +295,11 @@ namespace RalviFen{
 			ProgressDialog progressDialog = new ProgressDialog("WS-SlideShow用画像ファイル作成", 0, albumData.PhotoList.Count);
 			progressDialog.UpperMessage = "WS-SlideShow用画像ファイルを作成しています";
 			progressDialog.Start();
-			this.createAlbumPhoto(albumData, progressDialog);
-			progressDialog.Close();
+			try{
+				this.createAlbumPhoto(albumData, progressDialog);
+			}finally{
+				progressDialog.Close();
+			}
 		}
 
 		/// <summary>
@@ -321,11 +326,14 @@ namespace RalviFen{
 			ProgressDialog progressDialog = new ProgressDialog("全WS-SlideShow用画像ファイル作成", 0, totalPhotoCount);
 			progressDialog.UpperMessage = "全WS-SlideShow用画像ファイルを作成しています";
 			progressDialog.Start();
-			foreach(ListViewItem item in this.albumListView.Items){
-				albumData = (AlbumData)item.Tag;
-				this.createAlbumPhoto(albumData, progressDialog);
+			try{
+				foreach(ListViewItem item in this.albumListView.Items){
+					albumData = (AlbumData)item.Tag;
+					this.createAlbumPhoto(albumData, progressDialog);
+				}
+			}finally{
+				progressDialog.Close();
 			}
-			progressDialog.Close();
 		}
 
 		/// <summary>
@@ -613,9 +621,10 @@ namespace RalviFen{
 					photo.Dispose();
 					addedPhoto.Dispose();
 					thumb.Dispose();
-
-					progressDialog.Value += 1;
 				}
+				// Progress advances for hidden photos too, so it reaches the total, which counts
+				// every photo.
+				progressDialog.Value += 1;
 			}
 		}
 	}

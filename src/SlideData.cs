@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using System.Drawing;
@@ -150,6 +151,27 @@ namespace RalviFen
         }
     }
 
+    // スライドファイルに保存する型だけを読み込む
+    class SlideDataBinder : SerializationBinder
+    {
+        static readonly Type[] allowedTypes = {
+            typeof(string), typeof(int), typeof(bool), typeof(Color),
+            typeof(List<AlbumData>), typeof(AlbumData),
+            typeof(List<PhotoFolderInfo>), typeof(PhotoFolderInfo),
+            typeof(List<PhotoRecord>), typeof(PhotoRecord)
+        };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (Array.IndexOf(allowedTypes, type) < 0)
+            {
+                throw new SerializationException(typeName + " is not a slide data type.");
+            }
+            return type;
+        }
+    }
+
     public class SlideData
     {
         private string docID;
@@ -253,6 +275,7 @@ namespace RalviFen
 
             FileStream fs = File.OpenRead(fileName);
             BinaryFormatter f = new BinaryFormatter();
+            f.Binder = new SlideDataBinder();
             try
             {
                 docID = (string)f.Deserialize(fs);

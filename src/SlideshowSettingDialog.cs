@@ -45,6 +45,7 @@ namespace RalviFen
             {
                 this.deployFolderTextBox.Text = aFolderDialog.SelectedPath;
             }
+            aFolderDialog.Dispose();
         }
 
         private void ColorPictureBox_Click(object sender, EventArgs e)
@@ -63,6 +64,7 @@ namespace RalviFen
                     this.bgColorPictureBox.BackColor = colorDialog.Color;
                 }
             }
+            colorDialog.Dispose();
         }
 
         private void okButton_Click(object sender, EventArgs e)

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using RalviFen;
@@ -50,6 +51,11 @@ public class JobTests : UiTest
         second.Join();
         Assert.Null(error);
         Assert.False(again);
+
+        // A truncated settings file is read as far as it goes.
+        string setting = Path.Combine(Dir, "config", "RalviFen", "Setting.xml");
+        File.WriteAllText(setting, File.ReadAllText(setting).Substring(0, 70));
+        Assert.Equal("WS-SlideEditor ", Start().Text);
     }
 
     [Fact]
@@ -137,7 +143,11 @@ public class JobTests : UiTest
         Start();
         NewSlide();
         string folder = Photos("new.jpg");
-        Ui.ExifPhoto(Path.Combine(folder, "sub"), "old.JPG");
+        string old = Ui.ExifPhoto(Path.Combine(folder, "sub"), "old.JPG");
+        // A blank EXIF date, as written for an unknown date: the file's date is taken.
+        Encoding latin1 = Encoding.GetEncoding("iso-8859-1");
+        File.WriteAllBytes(Path.Combine(folder, "sub", "blank.jpg"),
+            latin1.GetBytes(latin1.GetString(File.ReadAllBytes(old)).Replace("2015:03:07 14:05:09", "    :  :     :  :  ")));
         File.WriteAllText(Path.Combine(folder, "note.txt"), "not a photo");
         AddAlbum("trip", folder, "Taro", true);
 
@@ -145,7 +155,7 @@ public class JobTests : UiTest
         Assert.Equal(0, Albums.Items[0].ImageIndex);
         Assert.Equal(2, Albums.SmallImageList.Images.Count);
         AlbumData album = Album(0);
-        Assert.Equal(new[] { "old.JPG", "new.jpg" }, album.PhotoList.ConvertAll(p => Path.GetFileName(p.FileName)).ToArray());
+        Assert.Equal(new[] { "old.JPG", "new.jpg", "blank.jpg" }, album.PhotoList.ConvertAll(p => Path.GetFileName(p.FileName)).ToArray());
         // EXIF 2015-03-07 14:05:09 taken at GMT+09:00 is kept as universal time.
         Assert.Equal(new DateTime(2015, 3, 7, 5, 5, 9), album.PhotoList[0].DateTime);
         Assert.Equal("Taro", album.PhotoFolderList[0].Photographer);
@@ -157,20 +167,25 @@ public class JobTests : UiTest
     {
         Start();
         NewSlide();
-        string folder = Photos("a.jpg");
+        string folder = Photos("a.jpg", "b.jpg", "c.jpg");
         AddAlbum("trip", folder);
+        // The last photo is shown and edited; the rescan finds fewer photos than its position.
+        Ui.Click(Editor, "lastButton");
         Ui.Text(Editor, "locationTextBox", "Kyoto");
         Ui.Text(Editor, "commentTextBox", "temple");
         Ui.Find<RadioButton>(Editor, "rotateRadioButton3").Checked = true;
         Ui.UserClick(Ui.Find<CheckBox>(Editor, "showCheckBox"));
-        Ui.Photo(folder, "b.jpg", 400, 300);
+        string shown = Ui.Find<TextBox>(Editor, "fileNameTextBox").Text;
+        foreach (string photo in Directory.GetFiles(folder)) if (photo != shown) File.Delete(photo);
+        Ui.Photo(folder, "d.jpg", 400, 300);
 
         new Answers().On<AlbumSettingDialog>(d => { Ui.Text(d, "albumNameTextBox", "trip 2"); Ui.Click(d, "okButton"); })
             .Run(() => Ui.Item(Editor, "toolStrip", "albumSettingButton").PerformClick());
         Assert.Equal("trip 2", Albums.Items[0].Text);
         AlbumData album = Album(0);
         Assert.Equal(2, album.PhotoList.Count);
-        PhotoRecord kept = album.PhotoList.Find(p => Path.GetFileName(p.FileName) == "a.jpg");
+        Assert.Equal("", album.PhotoList.Find(p => p.FileName != shown).Location);
+        PhotoRecord kept = album.PhotoList.Find(p => p.FileName == shown);
         Assert.Equal("Kyoto", kept.Location);
         Assert.Equal("temple", kept.Comment);
         Assert.Equal(2, kept.Rotate);

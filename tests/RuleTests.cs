@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using RalviFen;
 using Xunit;
@@ -91,6 +93,12 @@ public class RuleTests : UiTest
         string file = Path.Combine(Dir, "broken.sld");
         File.WriteAllText(file, "not a slide file");
         Start();
+        new Answers().File(file).Box(DialogResult.OK, "スライドデータの読込みに失敗しました")
+            .Run(() => Ui.Menu(Form, "openFileMenu").PerformClick());
+        Assert.Empty(Albums.Items);
+
+        // A file of other serialized objects is refused before any of them is made.
+        using (FileStream stream = File.Create(file)) new BinaryFormatter().Serialize(stream, new ArrayList { "x" });
         new Answers().File(file).Box(DialogResult.OK, "スライドデータの読込みに失敗しました")
             .Run(() => Ui.Menu(Form, "openFileMenu").PerformClick());
         Assert.Empty(Albums.Items);
