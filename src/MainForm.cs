@@ -271,7 +271,6 @@ namespace RalviFen{
 
 				sw.Close();
 			}
-			progressDialog.Close();
 		}
 
 		/// <summary>
