@@ -209,7 +209,7 @@ namespace RalviFen
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "元写真フォルダの設定";
-            this.Load += new System.EventHandler(this.FolderDialog_Load);
+            this.Load += new System.EventHandler(this.PhotoFolderSettingDialog_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

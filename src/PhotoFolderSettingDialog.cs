@@ -30,7 +30,7 @@ namespace RalviFen
             timeDiffTextBox.Text = (folderInfo.TimeDiff >= new TimeSpan() ? "+" : "") + folderInfo.TimeDiff.ToString();
         }
 
-        private void FolderDialog_Load(object sender, EventArgs e)
+        private void PhotoFolderSettingDialog_Load(object sender, EventArgs e)
         {
             // OK stays disabled until a folder is chosen, since the folder box is read-only.
             okButton.Enabled = (folderTextBox.Text.Trim() != "");

@@ -258,7 +258,7 @@ namespace RalviFen
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "スライドショー設定";
-            this.Load += new System.EventHandler(this.ProjectSettingDialog_Load);
+            this.Load += new System.EventHandler(this.SlideshowSettingDialog_Load);
             ((System.ComponentModel.ISupportInitialize)(this.preferencesSecNumericUpDown)).EndInit();
             this.deployFolderGroupBox.ResumeLayout(false);
             this.deployFolderGroupBox.PerformLayout();

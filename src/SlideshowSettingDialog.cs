@@ -31,7 +31,7 @@ namespace RalviFen
 
         #region "イベント"
 
-        private void ProjectSettingDialog_Load(object sender, EventArgs e)
+        private void SlideshowSettingDialog_Load(object sender, EventArgs e)
         {
         }
 
