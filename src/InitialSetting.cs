@@ -105,14 +105,14 @@ namespace RalviFen
             // the file.
             if (modified)
             {
-                string folderName = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData),
+                string fileName = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData),
                                             "RalviFen\\Setting.xml");
                 // The folder must exist before the writer opens the file; CreateDirectory does
                 // nothing if it already exists.
                 Directory.CreateDirectory(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData),
                                             "RalviFen"));
                 // The file is written in Shift_JIS so Japanese path names keep their characters.
-                XmlTextWriter writer = new XmlTextWriter(folderName, Encoding.GetEncoding("Shift_JIS"));
+                XmlTextWriter writer = new XmlTextWriter(fileName, Encoding.GetEncoding("Shift_JIS"));
                 try
                 {
                     writer.Formatting = Formatting.Indented;
