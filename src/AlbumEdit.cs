@@ -13,10 +13,10 @@ namespace RalviFen
         // アルバム
         AlbumData albumData = null;
 
-        // 0.レコード位置
+        // レコード位置
         int photoIndex = -1;
 
-        // 1.データ表示中
+        // データ表示中
         bool onSetting = false;
 
         // アルバムEditクラス
